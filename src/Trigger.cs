@@ -1,0 +1,10 @@
+namespace AntDesign
+{
+    public enum Trigger
+    {
+        Click,
+        Hover,
+        Focus,
+        ContextMenu
+    }
+}
